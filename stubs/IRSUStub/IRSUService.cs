@@ -1,5 +1,6 @@
 // A stand-in of the IRSU web service that the proxy in src/IRSU.cs calls: it keeps searches in memory and
 // matches them by a plain rule (equal eye images), not as a real iris matcher would.
+using System.Globalization;
 using System.ServiceModel;
 
 namespace IRSUStub;
@@ -42,7 +43,7 @@ public class IRSUService
 
     private string[] List(string section) => config.GetSection(section).GetChildren().Select(c => c.Value).ToArray();
 
-    private static string Format(DateTime time) => time.ToString("yyyy-MM-dd HH:mm:ss");
+    private static string Format(DateTime time) => time.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 
     private static bool Answer(bool ok, string error, ref bool Success, ref string ErrorStr)
     {

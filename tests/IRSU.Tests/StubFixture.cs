@@ -7,7 +7,8 @@ using Xunit;
 
 namespace IRSU.Tests
 {
-    // Builds and starts the stand-in of the web service (stubs/IRSUStub) on a free port of 127.0.0.1.
+    // Builds and starts the stand-in of the web service (stubs/IRSUStub) on a free port of 127.0.0.1, under a
+    // culture whose time separator is not ':', as a user's machine may have.
     public sealed class StubFixture : IDisposable
     {
         private readonly Process stub;
@@ -37,7 +38,7 @@ namespace IRSU.Tests
             stub = Process.Start(new ProcessStartInfo("dotnet",
                 "bin/Debug/net10.0/IRSUStub.dll --urls http://127.0.0.1:" + port
                 + " --Configuration:LogFile=\"" + LogFile + "\" --Logging:LogLevel:Default=Warning")
-            { WorkingDirectory = project, UseShellExecute = false });
+            { WorkingDirectory = project, UseShellExecute = false, EnvironmentVariables = { ["LC_ALL"] = "fi_FI.UTF-8" } });
 
             for (int attempt = 0; ; attempt++)
             {
